@@ -1,0 +1,37 @@
+using System;
+using ClassLibraryEncryption;
+using System.Text;
+
+namespace MigrateFromOldNiouzeFire
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            EncryptionAlgorithm algo = EncryptionAlgorithm.RijndaelManaged;
+            byte[] key = Encoding.ASCII.GetBytes("YOUR_16_BYTE_KEY");
+            byte[] iv = Encoding.ASCII.GetBytes("YOUR_16_BYTE_IV_");
+            if (args.Length != 1)
+            {
+                return;
+            }
+            string data = args[0];
+            byte[] result = null;
+            try
+            {
+                byte[] b64 = Convert.FromBase64String(data);
+                Decryptor d = new Decryptor(algo);
+                d.IV = iv;
+                result = d.Decrypt(b64, key);
+            }
+            catch (Exception)
+            {
+                // Bad base64 or failed decryption ends the program with no output.
+                return;
+            }
+            // ASCII decoding turns any byte above 127 into '?', so non-ASCII plain text prints
+            // altered.
+            Console.WriteLine(Encoding.ASCII.GetString(result));
+        }
+    }
+}
