@@ -29,9 +29,7 @@ namespace MigrateFromOldNiouzeFire
                 // Bad base64 or failed decryption ends the program with no output.
                 return;
             }
-            // ASCII decoding turns any byte above 127 into '?', so non-ASCII plain text prints
-            // altered.
-            Console.WriteLine(Encoding.ASCII.GetString(result));
+            Console.WriteLine(Encoding.UTF8.GetString(result));
         }
     }
 }
