@@ -19,10 +19,10 @@ namespace MigrateFromOldNiouzeFire
             byte[] result = null;
             try
             {
-                byte[] b64 = Convert.FromBase64String(data);
+                byte[] encrypted = Convert.FromBase64String(data);
                 Decryptor d = new Decryptor(algo);
                 d.IV = iv;
-                result = d.Decrypt(b64, key);
+                result = d.Decrypt(encrypted, key);
             }
             catch (Exception)
             {
